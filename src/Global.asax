@@ -1,0 +1,1 @@
+<%@ Application Inherits="SampleModelValidation.MvcApplication" Language="C#" %>
