@@ -31,7 +31,7 @@ namespace SampleModelValidation.Models
         [DataType(DataType.PhoneNumber)]
         [Required(ErrorMessage = "شماره تلفن شرکت اجباری است")]
         [Display(Name = "شماره تلفن شرکت")]
-        public int CompanyPhoneNumber { get; set; }
+        public string CompanyPhoneNumber { get; set; }
 
         [Display(Name = "وضعیت شرکت")]
         public bool Status { get; set; }
