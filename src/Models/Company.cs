@@ -56,7 +56,7 @@ namespace SampleModelValidation.Models
         [StringLength(20, MinimumLength = 5)]
         public string CompanyUserName { get; set; }
 
-        [DataType(DataType.PostalCode)]
+        [DataType(DataType.Password)]
         [Display(Name = "کلمه عبور")]
         [Required(ErrorMessage = "کلمه عبور اجباری است")]
         public string CurrentPassword { get; set; }
